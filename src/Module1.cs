@@ -1,0 +1,772 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nqw(std.gd* r)
+    {
+        // Reads the 4-byte int stored 36 bytes into the object and returns true only when that
+        // value equals the object's own address, that is, when the stored pointer points back at
+        // the object itself. The field is read as int and widened to IntPtr, so the match can only
+        // succeed where addresses fit in 32 bits. With a 64-bit address above that range, the
+        // widened value can never equal r and this returns false. The same offset-36 layout is
+        // assumed for every type checked below.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nqx(std.gl* r)
+    {
+        // Same self-pointer test as above, applied to std.gl; the offset 36 must match that type's
+        // layout or the comparison reads unrelated bytes.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nqy(std.gn* r)
+    {
+        // Same self-pointer test, applied to std.gn.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nqz(std.gv* r)
+    {
+        // Same self-pointer test, applied to std.gv.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nra(std.hb* r)
+    {
+        // Same self-pointer test, applied to std.hb.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nrb(std.hf* r)
+    {
+        // Same self-pointer test, applied to std.hf.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nrc(std.hj* r)
+    {
+        // Same self-pointer test, applied to std.hj.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nrd(std.hl* r)
+    {
+        // Same self-pointer test, applied to std.hl.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nre(std.hv* r)
+    {
+        // Same self-pointer test, applied to std.hv.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nrf(std.hx* r)
+    {
+        // Same self-pointer test, applied to std.hx.
+        return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
+    }
+
+    internal unsafe static void* nrg(std.ca* r)
+    {
+        // Returns the address unchanged as an untyped pointer, without reading through it, so a
+        // null argument comes back as null. The helpers down to nsq follow the same pattern for
+        // their own types.
+        return r;
+    }
+
+    internal unsafe static void* nrh(std.cd* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nri(std.cf* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrj(std.ch* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrk(std.cj* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrl(std.cl* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrm(std.cn* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrw(std.cw* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrx(std.cy* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nry(std.da* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nrz(std.dc* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsa(std.di* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsb(std.dm* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsc(std.dt* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsd(std.dv* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nse(std.dx* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsf(std.dz* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsg(std.eb* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsh(std.ed* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsi(std.ef* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsj(std.eh* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsk(std.ej* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsl(std.el* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsm(std.en* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsn(std.ep* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nso(std.er* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsp(std.ev* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsq(std.fj* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsr(std.fx* r)
+    {
+        // Identity cast as above. The types from here to ntc are the same ones the self-pointer
+        // tests take, so the address checked there can be handed on from here.
+        return r;
+    }
+
+    internal unsafe static void* nss(std.gb* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nst(std.gd* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsu(std.gl* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsv(std.gn* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsw(std.gv* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsx(std.hb* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsy(std.hf* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nsz(std.hj* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* nta(std.hl* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* ntb(std.hv* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* ntc(std.hx* r)
+    {
+        return r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntd(void* __unnamed000, std.hy* _Other)
+    {
+        // The chained comparison parses as (value == 0) == false, so this returns true whenever
+        // the int at offset 36 is nonzero. For example, a stored 0 gives false and a stored 5
+        // gives true. The first parameter is never read, and any pointer, including null, may be
+        // passed for it. _Other must not be null, because it is dereferenced. Every helper from
+        // here to nvv does the same check at the same offset for its own type.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nte(void* __unnamed000, std.hw* _Other)
+    {
+        // Same nonzero test at offset 36, for std.hw.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntf(void* __unnamed000, std.hu* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntg(void* __unnamed000, std.hq* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nth(void* __unnamed000, std.ho* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nti(void* __unnamed000, std.hm* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntj(void* __unnamed000, std.hk* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntk(void* __unnamed000, std.hg* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntl(void* __unnamed000, std.he* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntm(void* __unnamed000, std.hc* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntn(void* __unnamed000, std.gw* _Other)
+    {
+        // Same nonzero test at offset 36, for std.gw. A type whose field sits elsewhere needs its
+        // own helper with the right offset, not a reuse of this one.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nto(void* __unnamed000, std.gu* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntp(void* __unnamed000, std.gs* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntq(void* __unnamed000, std.gq* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntr(void* __unnamed000, std.go* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nts(void* __unnamed000, std.gm* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntt(void* __unnamed000, std.gk* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntu(void* __unnamed000, std.gi* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntv(void* __unnamed000, std.gg* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntw(void* __unnamed000, std.ge* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntx(void* __unnamed000, std.gc* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nty(void* __unnamed000, std.ga* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ntz(void* __unnamed000, std.fy* _Other)
+    {
+        // Same nonzero test at offset 36, for std.fy.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nua(void* __unnamed000, std.fw* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nub(void* __unnamed000, std.fu* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuc(void* __unnamed000, std.fs* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nud(void* __unnamed000, std.fq* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nue(void* __unnamed000, std.fo* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuf(void* __unnamed000, std.fm* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nug(void* __unnamed000, std.fk* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuh(void* __unnamed000, std.fi* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nui(void* __unnamed000, std.fg* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuj(void* __unnamed000, std.fe* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuk(void* __unnamed000, std.fc* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nul(void* __unnamed000, std.fa* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool num(void* __unnamed000, std.ey* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nun(void* __unnamed000, std.ew* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuo(void* __unnamed000, std.eu* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nup(void* __unnamed000, std.es* _Other)
+    {
+        // Same nonzero test at offset 36, for std.es.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuq(void* __unnamed000, std.eq* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nur(void* __unnamed000, std.eo* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nus(void* __unnamed000, std.em* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nut(void* __unnamed000, std.ek* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuu(void* __unnamed000, std.ei* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuv(void* __unnamed000, std.eg* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuw(void* __unnamed000, std.ee* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nux(void* __unnamed000, std.ec* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuy(void* __unnamed000, std.ea* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nuz(void* __unnamed000, std.dy* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nva(void* __unnamed000, std.dw* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvb(void* __unnamed000, std.du* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvc(void* __unnamed000, std.ds* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvd(void* __unnamed000, std.dq* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nve(void* __unnamed000, std.dn* _Other)
+    {
+        // Same nonzero test at offset 36, for std.dn.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvf(void* __unnamed000, std.dl* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvg(void* __unnamed000, std.dj* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvh(void* __unnamed000, std.dh* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvi(void* __unnamed000, std.df* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvj(void* __unnamed000, std.dd* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvk(void* __unnamed000, std.db* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvl(void* __unnamed000, std.cz* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvm(void* __unnamed000, std.cx* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvn(void* __unnamed000, std.cv* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvo(void* __unnamed000, std.ct* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvp(void* __unnamed000, std.co* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvq(void* __unnamed000, std.cm* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvr(void* __unnamed000, std.ck* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvs(void* __unnamed000, std.ci* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvt(void* __unnamed000, std.cg* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvu(void* __unnamed000, std.ce* _Other)
+    {
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool nvv(void* __unnamed000, std.cc* _Other)
+    {
+        // Same nonzero test at offset 36, for std.cc, the last of this group.
+        return *(int*)((byte*)_Other + 36) == 0 == false;
+    }
+
+    internal unsafe static ZOOMSDK.bx** nvw(ZOOMSDK.bx** _Arg)
+    {
+        // Hands the pointer-to-pointer back as given. No level is dereferenced, so null, or a slot
+        // holding null, passes straight through.
+        return _Arg;
+    }
+
+    internal unsafe static ZOOMSDK.VideoSourceCapability* nvx(ZOOMSDK.VideoSourceCapability* _Arg)
+    {
+        // Returns the capability pointer unchanged. Any reading or writing of the structure is
+        // left to the caller.
+        return _Arg;
+    }
+
+    internal unsafe static ZOOMSDK.IZoomSDKVideoSender** nvy(ZOOMSDK.IZoomSDKVideoSender** _Arg)
+    {
+        // Returns the address of the sender slot unchanged. Whatever the slot holds is not touched
+        // here.
+        return _Arg;
+    }
+
+    internal unsafe static ZOOMSDK.VideoSourceCapability* nvz(ZOOMSDK.VideoSourceCapability* _Arg)
+    {
+        // Same pass-through as nvx, with an identical signature. Both can be used interchangeably.
+        return _Arg;
+    }
+
+    internal unsafe static YUVProcessDataI420** nwa(YUVProcessDataI420** _Arg)
+    {
+        // Returns the pointer to the I420 process-data slot unchanged. The frame it may refer to
+        // is neither read nor copied here.
+        return _Arg;
+    }
+
+    internal unsafe static ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* nwb(ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* _Arg)
+    {
+        // Returns the status pointer unchanged. The value it points to is not read or written
+        // here.
+        return _Arg;
+    }
+
+    internal unsafe static YUVRawDataI420** nwc(YUVRawDataI420** _Arg)
+    {
+        // Returns the pointer to the I420 raw-data slot unchanged. As with the other
+        // pass-throughs, whoever supplied the slot decides how long it stays valid.
+        return _Arg;
+    }
+}
