@@ -7,9 +7,9 @@ unsafe
     // PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS, at a low address hint.
     byte* page = (byte*)mmap((IntPtr)0x40000000, 4096, 3, 0x22, -1, 0);
     *(int*)(page + 36) = (int)(long)page;
-    Console.WriteLine($"job 1, self-pointer test, field holds own address: {Module1.nqw((std.gd*)page)}");
+    Console.WriteLine($"job 1, self-pointer test, field holds own address: {Module1.PointsToItself((std.gd*)page)}");
     *(int*)(page + 36) = 0;
-    Console.WriteLine($"job 1, self-pointer test, field holds 0: {Module1.nqw((std.gd*)page)}");
+    Console.WriteLine($"job 1, self-pointer test, field holds 0: {Module1.PointsToItself((std.gd*)page)}");
 
     std.ca o;
     Console.WriteLine($"job 2, untyped address comes back unchanged: {Module1.nrg(&o) == &o}");

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqw(std.gd* r)
+    internal unsafe static bool PointsToItself(std.gd* r)
     {
         // Reads the 4-byte int stored 36 bytes into the object and returns true only when that
         // value equals the object's own address, that is, when the stored pointer points back at
@@ -16,7 +16,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqx(std.gl* r)
+    internal unsafe static bool PointsToItself(std.gl* r)
     {
         // Same self-pointer test as above, applied to std.gl; the offset 36 must match that type's
         // layout or the comparison reads unrelated bytes.
@@ -24,56 +24,56 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqy(std.gn* r)
+    internal unsafe static bool PointsToItself(std.gn* r)
     {
         // Same self-pointer test, applied to std.gn.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqz(std.gv* r)
+    internal unsafe static bool PointsToItself(std.gv* r)
     {
         // Same self-pointer test, applied to std.gv.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nra(std.hb* r)
+    internal unsafe static bool PointsToItself(std.hb* r)
     {
         // Same self-pointer test, applied to std.hb.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nrb(std.hf* r)
+    internal unsafe static bool PointsToItself(std.hf* r)
     {
         // Same self-pointer test, applied to std.hf.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nrc(std.hj* r)
+    internal unsafe static bool PointsToItself(std.hj* r)
     {
         // Same self-pointer test, applied to std.hj.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nrd(std.hl* r)
+    internal unsafe static bool PointsToItself(std.hl* r)
     {
         // Same self-pointer test, applied to std.hl.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nre(std.hv* r)
+    internal unsafe static bool PointsToItself(std.hv* r)
     {
         // Same self-pointer test, applied to std.hv.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nrf(std.hx* r)
+    internal unsafe static bool PointsToItself(std.hx* r)
     {
         // Same self-pointer test, applied to std.hx.
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;

@@ -15,10 +15,10 @@ public unsafe class Module1Tests
         Assert.True((ulong)page < 0x1_0000_0000UL);
 
         *(int*)(page + 36) = (int)(long)page;
-        Assert.True(Module1.nqw((std.gd*)page));
+        Assert.True(Module1.PointsToItself((std.gd*)page));
 
         *(int*)(page + 36) = (int)(long)page + 4;
-        Assert.False(Module1.nqw((std.gd*)page));
+        Assert.False(Module1.PointsToItself((std.gd*)page));
     }
 
     [Fact]
