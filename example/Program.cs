@@ -12,7 +12,7 @@ unsafe
     Console.WriteLine($"job 1, self-pointer test, field holds 0: {Module1.PointsToItself((std.gd*)page)}");
 
     std.ca o;
-    Console.WriteLine($"job 2, untyped address comes back unchanged: {Module1.nrg(&o) == &o}");
+    Console.WriteLine($"job 2, untyped address comes back unchanged: {Module1.AsUntypedPointer(&o) == &o}");
 
     std.hy e = default;
     *(int*)((byte*)&e + 36) = 5;

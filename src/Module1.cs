@@ -79,207 +79,207 @@ internal partial class Module1
         return (IntPtr)(*(int*)((byte*)r + 36)) == (IntPtr)r;
     }
 
-    internal unsafe static void* nrg(std.ca* r)
+    internal unsafe static void* AsUntypedPointer(std.ca* r)
     {
         // Returns the address unchanged as an untyped pointer, without reading through it, so a
-        // null argument comes back as null. The helpers down to nsq follow the same pattern for
-        // their own types.
+        // null argument comes back as null. The helpers down to the one for std.fj follow the same
+        // pattern for their own types.
         return r;
     }
 
-    internal unsafe static void* nrh(std.cd* r)
+    internal unsafe static void* AsUntypedPointer(std.cd* r)
     {
         return r;
     }
 
-    internal unsafe static void* nri(std.cf* r)
+    internal unsafe static void* AsUntypedPointer(std.cf* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrj(std.ch* r)
+    internal unsafe static void* AsUntypedPointer(std.ch* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrk(std.cj* r)
+    internal unsafe static void* AsUntypedPointer(std.cj* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrl(std.cl* r)
+    internal unsafe static void* AsUntypedPointer(std.cl* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrm(std.cn* r)
+    internal unsafe static void* AsUntypedPointer(std.cn* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrw(std.cw* r)
+    internal unsafe static void* AsUntypedPointer(std.cw* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrx(std.cy* r)
+    internal unsafe static void* AsUntypedPointer(std.cy* r)
     {
         return r;
     }
 
-    internal unsafe static void* nry(std.da* r)
+    internal unsafe static void* AsUntypedPointer(std.da* r)
     {
         return r;
     }
 
-    internal unsafe static void* nrz(std.dc* r)
+    internal unsafe static void* AsUntypedPointer(std.dc* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsa(std.di* r)
+    internal unsafe static void* AsUntypedPointer(std.di* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsb(std.dm* r)
+    internal unsafe static void* AsUntypedPointer(std.dm* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsc(std.dt* r)
+    internal unsafe static void* AsUntypedPointer(std.dt* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsd(std.dv* r)
+    internal unsafe static void* AsUntypedPointer(std.dv* r)
     {
         return r;
     }
 
-    internal unsafe static void* nse(std.dx* r)
+    internal unsafe static void* AsUntypedPointer(std.dx* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsf(std.dz* r)
+    internal unsafe static void* AsUntypedPointer(std.dz* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsg(std.eb* r)
+    internal unsafe static void* AsUntypedPointer(std.eb* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsh(std.ed* r)
+    internal unsafe static void* AsUntypedPointer(std.ed* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsi(std.ef* r)
+    internal unsafe static void* AsUntypedPointer(std.ef* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsj(std.eh* r)
+    internal unsafe static void* AsUntypedPointer(std.eh* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsk(std.ej* r)
+    internal unsafe static void* AsUntypedPointer(std.ej* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsl(std.el* r)
+    internal unsafe static void* AsUntypedPointer(std.el* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsm(std.en* r)
+    internal unsafe static void* AsUntypedPointer(std.en* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsn(std.ep* r)
+    internal unsafe static void* AsUntypedPointer(std.ep* r)
     {
         return r;
     }
 
-    internal unsafe static void* nso(std.er* r)
+    internal unsafe static void* AsUntypedPointer(std.er* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsp(std.ev* r)
+    internal unsafe static void* AsUntypedPointer(std.ev* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsq(std.fj* r)
+    internal unsafe static void* AsUntypedPointer(std.fj* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsr(std.fx* r)
+    internal unsafe static void* AsUntypedPointer(std.fx* r)
     {
-        // Identity cast as above. The types from here to ntc are the same ones the self-pointer
-        // tests take, so the address checked there can be handed on from here.
+        // Identity cast as above. The types from here to the one for std.hx are the same ones the
+        // self-pointer tests take, so the address checked there can be handed on from here.
         return r;
     }
 
-    internal unsafe static void* nss(std.gb* r)
-    {
-        return r;
-    }
-
-    internal unsafe static void* nst(std.gd* r)
+    internal unsafe static void* AsUntypedPointer(std.gb* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsu(std.gl* r)
+    internal unsafe static void* AsUntypedPointer(std.gd* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsv(std.gn* r)
+    internal unsafe static void* AsUntypedPointer(std.gl* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsw(std.gv* r)
+    internal unsafe static void* AsUntypedPointer(std.gn* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsx(std.hb* r)
+    internal unsafe static void* AsUntypedPointer(std.gv* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsy(std.hf* r)
+    internal unsafe static void* AsUntypedPointer(std.hb* r)
     {
         return r;
     }
 
-    internal unsafe static void* nsz(std.hj* r)
+    internal unsafe static void* AsUntypedPointer(std.hf* r)
     {
         return r;
     }
 
-    internal unsafe static void* nta(std.hl* r)
+    internal unsafe static void* AsUntypedPointer(std.hj* r)
     {
         return r;
     }
 
-    internal unsafe static void* ntb(std.hv* r)
+    internal unsafe static void* AsUntypedPointer(std.hl* r)
     {
         return r;
     }
 
-    internal unsafe static void* ntc(std.hx* r)
+    internal unsafe static void* AsUntypedPointer(std.hv* r)
+    {
+        return r;
+    }
+
+    internal unsafe static void* AsUntypedPointer(std.hx* r)
     {
         return r;
     }

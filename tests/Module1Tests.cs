@@ -25,8 +25,8 @@ public unsafe class Module1Tests
     public void UntypedAddressComesBackUnchanged()
     {
         std.ca o;
-        Assert.True(Module1.nrg(&o) == &o);
-        Assert.True(Module1.nrg(null) == null);
+        Assert.True(Module1.AsUntypedPointer(&o) == &o);
+        Assert.True(Module1.AsUntypedPointer((std.ca*)null) == null);
     }
 
     [Fact]
