@@ -16,7 +16,7 @@ unsafe
 
     std.hy e = default;
     *(int*)((byte*)&e + 36) = 5;
-    Console.WriteLine($"job 3, non-empty test, field holds 5: {Module1.ntd(null, &e)}");
+    Console.WriteLine($"job 3, non-empty test, field holds 5: {Module1.IsNonEmpty(null, &e)}");
 
     YUVRawDataI420* frame = null;
     Console.WriteLine($"job 4, pass-through hands back the slot: {Module1.nwc(&frame) == &frame}");

@@ -285,73 +285,73 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntd(void* __unnamed000, std.hy* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hy* _Other)
     {
         // The chained comparison parses as (value == 0) == false, so this returns true whenever
         // the int at offset 36 is nonzero. For example, a stored 0 gives false and a stored 5
         // gives true. The first parameter is never read, and any pointer, including null, may be
         // passed for it. _Other must not be null, because it is dereferenced. Every helper from
-        // here to nvv does the same check at the same offset for its own type.
+        // here to the one for std.cc does the same check at the same offset for its own type.
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nte(void* __unnamed000, std.hw* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hw* _Other)
     {
         // Same nonzero test at offset 36, for std.hw.
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntf(void* __unnamed000, std.hu* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hu* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntg(void* __unnamed000, std.hq* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hq* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nth(void* __unnamed000, std.ho* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ho* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nti(void* __unnamed000, std.hm* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hm* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntj(void* __unnamed000, std.hk* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hk* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntk(void* __unnamed000, std.hg* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hg* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntl(void* __unnamed000, std.he* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.he* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntm(void* __unnamed000, std.hc* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.hc* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntn(void* __unnamed000, std.gw* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gw* _Other)
     {
         // Same nonzero test at offset 36, for std.gw. A type whose field sits elsewhere needs its
         // own helper with the right offset, not a reuse of this one.
@@ -359,364 +359,364 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nto(void* __unnamed000, std.gu* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gu* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntp(void* __unnamed000, std.gs* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gs* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntq(void* __unnamed000, std.gq* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gq* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntr(void* __unnamed000, std.go* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.go* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nts(void* __unnamed000, std.gm* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gm* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntt(void* __unnamed000, std.gk* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gk* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntu(void* __unnamed000, std.gi* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gi* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntv(void* __unnamed000, std.gg* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gg* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntw(void* __unnamed000, std.ge* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ge* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntx(void* __unnamed000, std.gc* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.gc* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nty(void* __unnamed000, std.ga* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ga* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntz(void* __unnamed000, std.fy* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fy* _Other)
     {
         // Same nonzero test at offset 36, for std.fy.
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nua(void* __unnamed000, std.fw* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fw* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nub(void* __unnamed000, std.fu* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fu* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuc(void* __unnamed000, std.fs* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fs* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nud(void* __unnamed000, std.fq* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fq* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nue(void* __unnamed000, std.fo* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fo* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuf(void* __unnamed000, std.fm* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fm* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nug(void* __unnamed000, std.fk* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fk* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuh(void* __unnamed000, std.fi* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fi* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nui(void* __unnamed000, std.fg* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fg* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuj(void* __unnamed000, std.fe* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fe* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuk(void* __unnamed000, std.fc* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fc* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nul(void* __unnamed000, std.fa* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.fa* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool num(void* __unnamed000, std.ey* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ey* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nun(void* __unnamed000, std.ew* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ew* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuo(void* __unnamed000, std.eu* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.eu* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nup(void* __unnamed000, std.es* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.es* _Other)
     {
         // Same nonzero test at offset 36, for std.es.
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuq(void* __unnamed000, std.eq* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.eq* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nur(void* __unnamed000, std.eo* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.eo* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nus(void* __unnamed000, std.em* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.em* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nut(void* __unnamed000, std.ek* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ek* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuu(void* __unnamed000, std.ei* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ei* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuv(void* __unnamed000, std.eg* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.eg* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuw(void* __unnamed000, std.ee* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ee* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nux(void* __unnamed000, std.ec* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ec* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuy(void* __unnamed000, std.ea* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ea* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuz(void* __unnamed000, std.dy* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dy* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nva(void* __unnamed000, std.dw* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dw* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvb(void* __unnamed000, std.du* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.du* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvc(void* __unnamed000, std.ds* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ds* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvd(void* __unnamed000, std.dq* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dq* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nve(void* __unnamed000, std.dn* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dn* _Other)
     {
         // Same nonzero test at offset 36, for std.dn.
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvf(void* __unnamed000, std.dl* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dl* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvg(void* __unnamed000, std.dj* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dj* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvh(void* __unnamed000, std.dh* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dh* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvi(void* __unnamed000, std.df* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.df* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvj(void* __unnamed000, std.dd* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.dd* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvk(void* __unnamed000, std.db* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.db* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvl(void* __unnamed000, std.cz* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cz* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvm(void* __unnamed000, std.cx* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cx* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvn(void* __unnamed000, std.cv* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cv* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvo(void* __unnamed000, std.ct* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ct* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvp(void* __unnamed000, std.co* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.co* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvq(void* __unnamed000, std.cm* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cm* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvr(void* __unnamed000, std.ck* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ck* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvs(void* __unnamed000, std.ci* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ci* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvt(void* __unnamed000, std.cg* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cg* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvu(void* __unnamed000, std.ce* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.ce* _Other)
     {
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvv(void* __unnamed000, std.cc* _Other)
+    internal unsafe static bool IsNonEmpty(void* unused, std.cc* _Other)
     {
         // Same nonzero test at offset 36, for std.cc, the last of this group.
         return *(int*)((byte*)_Other + 36) == 0 == false;

@@ -33,10 +33,10 @@ public unsafe class Module1Tests
     public void NonEmptyTestIsTrueOnlyForANonzeroFieldAtOffset36()
     {
         std.hy o = default;
-        Assert.False(Module1.ntd(null, &o));
+        Assert.False(Module1.IsNonEmpty(null, &o));
 
         *(int*)((byte*)&o + 36) = 5;
-        Assert.True(Module1.ntd(null, &o));
+        Assert.True(Module1.IsNonEmpty(null, &o));
     }
 
     [Fact]
