@@ -19,7 +19,7 @@ unsafe
     Console.WriteLine($"job 3, non-empty test, field holds 5: {Module1.IsNonEmpty(null, &e)}");
 
     YUVRawDataI420* frame = null;
-    Console.WriteLine($"job 4, pass-through hands back the slot: {Module1.nwc(&frame) == &frame}");
+    Console.WriteLine($"job 4, pass-through hands back the slot: {Module1.PassThrough(&frame) == &frame}");
 }
 
 [DllImport("libc")]

@@ -722,48 +722,49 @@ internal partial class Module1
         return *(int*)((byte*)_Other + 36) == 0 == false;
     }
 
-    internal unsafe static ZOOMSDK.bx** nvw(ZOOMSDK.bx** _Arg)
+    internal unsafe static ZOOMSDK.bx** PassThrough(ZOOMSDK.bx** _Arg)
     {
         // Hands the pointer-to-pointer back as given. No level is dereferenced, so null, or a slot
         // holding null, passes straight through.
         return _Arg;
     }
 
-    internal unsafe static ZOOMSDK.VideoSourceCapability* nvx(ZOOMSDK.VideoSourceCapability* _Arg)
+    internal unsafe static ZOOMSDK.VideoSourceCapability* PassThrough(ZOOMSDK.VideoSourceCapability* _Arg)
     {
         // Returns the capability pointer unchanged. Any reading or writing of the structure is
         // left to the caller.
         return _Arg;
     }
 
-    internal unsafe static ZOOMSDK.IZoomSDKVideoSender** nvy(ZOOMSDK.IZoomSDKVideoSender** _Arg)
+    internal unsafe static ZOOMSDK.IZoomSDKVideoSender** PassThrough(ZOOMSDK.IZoomSDKVideoSender** _Arg)
     {
         // Returns the address of the sender slot unchanged. Whatever the slot holds is not touched
         // here.
         return _Arg;
     }
 
-    internal unsafe static ZOOMSDK.VideoSourceCapability* nvz(ZOOMSDK.VideoSourceCapability* _Arg)
+    internal unsafe static ZOOMSDK.VideoSourceCapability* SamePassThrough(ZOOMSDK.VideoSourceCapability* _Arg)
     {
-        // Same pass-through as nvx, with an identical signature. Both can be used interchangeably.
+        // Same pass-through as PassThrough for VideoSourceCapability, with identical parameter and
+        // return types. Both can be used interchangeably.
         return _Arg;
     }
 
-    internal unsafe static YUVProcessDataI420** nwa(YUVProcessDataI420** _Arg)
+    internal unsafe static YUVProcessDataI420** PassThrough(YUVProcessDataI420** _Arg)
     {
         // Returns the pointer to the I420 process-data slot unchanged. The frame it may refer to
         // is neither read nor copied here.
         return _Arg;
     }
 
-    internal unsafe static ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* nwb(ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* _Arg)
+    internal unsafe static ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* PassThrough(ZOOMSDK.IZoomSDKRendererDelegate.RawDataStatus* _Arg)
     {
         // Returns the status pointer unchanged. The value it points to is not read or written
         // here.
         return _Arg;
     }
 
-    internal unsafe static YUVRawDataI420** nwc(YUVRawDataI420** _Arg)
+    internal unsafe static YUVRawDataI420** PassThrough(YUVRawDataI420** _Arg)
     {
         // Returns the pointer to the I420 raw-data slot unchanged. As with the other
         // pass-throughs, whoever supplied the slot decides how long it stays valid.

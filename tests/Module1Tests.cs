@@ -43,7 +43,7 @@ public unsafe class Module1Tests
     public void PassThroughsHandBackThePointerAsGiven()
     {
         YUVRawDataI420* frame = null;
-        Assert.True(Module1.nwc(&frame) == &frame);
-        Assert.True(Module1.nwc(null) == null);
+        Assert.True(Module1.PassThrough(&frame) == &frame);
+        Assert.True(Module1.PassThrough((YUVRawDataI420**)null) == null);
     }
 }
